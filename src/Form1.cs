@@ -1,0 +1,345 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+#pragma warning disable IDE1006 // Naming Styles
+
+namespace BasketBall_ScoreBug
+{
+    [DesignerGenerated]
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        int timeOuts;
+        int hTimeOuts;
+        int x;
+        int z;
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Button7_Click(object sender, EventArgs e)
+        {
+            ref int h = ref timeOuts;
+            ref int a = ref h;
+            h = checked (a + 1);
+            if (this.timeOuts == 1)
+            {
+                this.t1.BackColor = Color.Blue;
+            }
+
+            if (this.timeOuts == 2)
+            {
+                this.t2.BackColor = Color.Blue;
+            }
+
+            if (this.timeOuts == 3)
+            {
+                this.t3.BackColor = Color.Blue;
+            }
+
+            if (this.timeOuts == 4)
+            {
+                this.t4.BackColor = Color.Blue;
+            }
+
+            if (this.timeOuts == 5)
+            {
+                this.t5.BackColor = Color.Blue;
+            }
+        }
+
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            ref int i = ref timeOuts;
+            ref int a = ref i;
+            i = checked (a - 1);
+            if (this.timeOuts == 0)
+            {
+                this.t1.BackColor = Color.DarkGray;
+                this.t2.BackColor = Color.DarkGray;
+                this.t3.BackColor = Color.DarkGray;
+                this.t4.BackColor = Color.DarkGray;
+                this.t5.BackColor = Color.DarkGray;
+            }
+
+            if (this.timeOuts == 1)
+            {
+                this.t2.BackColor = Color.DarkGray;
+                this.t3.BackColor = Color.DarkGray;
+                this.t4.BackColor = Color.DarkGray;
+                this.t5.BackColor = Color.DarkGray;
+            }
+
+            if (this.timeOuts == 2)
+            {
+                this.t3.BackColor = Color.DarkGray;
+                this.t4.BackColor = Color.DarkGray;
+                this.t5.BackColor = Color.DarkGray;
+            }
+
+            if (this.timeOuts == 3)
+            {
+                this.t4.BackColor = Color.DarkGray;
+                this.t5.BackColor = Color.DarkGray;
+            }
+
+            if (this.timeOuts == 4)
+            {
+                this.t5.BackColor = Color.DarkGray;
+            }
+
+            if (this.timeOuts == 5)
+            {
+                this.t5.BackColor = Color.Blue;
+            }
+        }
+
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            ref int h = ref hTimeOuts;
+            ref int a = ref h;
+            h = checked (a + 1);
+            if (this.hTimeOuts == 1)
+            {
+                this.ht1.BackColor = Color.Blue;
+            }
+
+            if (this.hTimeOuts == 2)
+            {
+                this.ht2.BackColor = Color.Blue;
+            }
+
+            if (this.hTimeOuts == 3)
+            {
+                this.ht3.BackColor = Color.Blue;
+            }
+
+            if (this.hTimeOuts == 4)
+            {
+                this.ht4.BackColor = Color.Blue;
+            }
+
+            if (this.hTimeOuts == 5)
+            {
+                this.ht5.BackColor = Color.Blue;
+            }
+        }
+
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            ref int i = ref hTimeOuts;
+            ref int a = ref i;
+            i = checked (a - 1);
+            if (this.hTimeOuts == 0)
+            {
+                this.ht1.BackColor = Color.DarkGray;
+                this.ht2.BackColor = Color.DarkGray;
+                this.ht3.BackColor = Color.DarkGray;
+                this.ht4.BackColor = Color.DarkGray;
+                this.ht5.BackColor = Color.DarkGray;
+            }
+
+            if (this.hTimeOuts == 1)
+            {
+                this.ht2.BackColor = Color.DarkGray;
+                this.ht3.BackColor = Color.DarkGray;
+                this.ht4.BackColor = Color.DarkGray;
+                this.ht5.BackColor = Color.DarkGray;
+            }
+
+            if (this.hTimeOuts == 2)
+            {
+                this.ht3.BackColor = Color.DarkGray;
+                this.ht4.BackColor = Color.DarkGray;
+                this.ht5.BackColor = Color.DarkGray;
+            }
+
+            if (this.hTimeOuts == 3)
+            {
+                this.ht4.BackColor = Color.DarkGray;
+                this.ht5.BackColor = Color.DarkGray;
+            }
+
+            if (this.hTimeOuts == 4)
+            {
+                this.ht5.BackColor = Color.DarkGray;
+            }
+
+            if (this.hTimeOuts == 5)
+            {
+                this.ht5.BackColor = Color.Blue;
+            }
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a + 1);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a + 2);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a + 3);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button6_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a - 1);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a - 2);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            ref int b = ref x;
+            ref int a = ref b;
+            b = checked (a - 3);
+            this.aScore.Text = Conversions.ToString(this.x);
+        }
+
+        private void Button16_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a + 1);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button15_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a + 2);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button14_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a + 3);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button13_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a - 1);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button12_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a- 2);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button11_Click(object sender, EventArgs e)
+        {
+            ref int b = ref z;
+            ref int a = ref b;
+            b = checked (a - 3);
+            this.hScore.Text = Conversions.ToString(this.z);
+        }
+
+        private void Button17_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "1st";
+        }
+
+        private void Button18_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "2nd";
+        }
+
+        private void Button20_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "3rd";
+        }
+
+        private void Button19_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "4th";
+        }
+
+        private void Button23_Click(object sender, EventArgs e)
+        {
+            this.bA.Text = "BONUS";
+        }
+
+        private void Button22_Click(object sender, EventArgs e)
+        {
+            this.bA.Text = "+BONUS";
+        }
+
+        private void Button21_Click(object sender, EventArgs e)
+        {
+            this.bA.Text = " ";
+        }
+
+        private void Button26_Click(object sender, EventArgs e)
+        {
+            this.bB.Text = "BONUS";
+        }
+
+        private void Button25_Click(object sender, EventArgs e)
+        {
+            this.bB.Text = "+BONUS";
+        }
+
+        private void Button24_Click(object sender, EventArgs e)
+        {
+            this.bB.Text = " ";
+        }
+
+        private void Button27_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "HALF";
+        }
+
+        private void Button28_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "OT";
+        }
+
+        private void Button30_Click(object sender, EventArgs e)
+        {
+            this.quarter.Text = "";
+        }
+    }
+}
