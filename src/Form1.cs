@@ -30,7 +30,7 @@ namespace BasketBall_ScoreBug
         {
             ref int h = ref timeOuts;
             ref int a = ref h;
-            h = checked (a + 1);
+            h = Math.Min(checked (a + 1), 5);
             if (this.timeOuts == 1)
             {
                 this.t1.BackColor = Color.Blue;
@@ -62,7 +62,7 @@ namespace BasketBall_ScoreBug
         {
             ref int i = ref timeOuts;
             ref int a = ref i;
-            i = checked (a - 1);
+            i = Math.Max(checked (a - 1), 0);
             if (this.timeOuts == 0)
             {
                 this.t1.BackColor = Color.DarkGray;
@@ -108,7 +108,7 @@ namespace BasketBall_ScoreBug
         {
             ref int h = ref hTimeOuts;
             ref int a = ref h;
-            h = checked (a + 1);
+            h = Math.Min(checked (a + 1), 5);
             if (this.hTimeOuts == 1)
             {
                 this.ht1.BackColor = Color.Blue;
@@ -139,7 +139,7 @@ namespace BasketBall_ScoreBug
         {
             ref int i = ref hTimeOuts;
             ref int a = ref i;
-            i = checked (a - 1);
+            i = Math.Max(checked (a - 1), 0);
             if (this.hTimeOuts == 0)
             {
                 this.ht1.BackColor = Color.DarkGray;
