@@ -28,9 +28,7 @@ namespace BasketBall_ScoreBug
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            ref int h = ref timeOuts;
-            ref int a = ref h;
-            h = Math.Min(checked (a + 1), 5);
+            this.timeOuts = Math.Min(checked (this.timeOuts + 1), 5);
             if (this.timeOuts == 1)
             {
                 this.t1.BackColor = Color.Blue;
@@ -60,9 +58,7 @@ namespace BasketBall_ScoreBug
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            ref int i = ref timeOuts;
-            ref int a = ref i;
-            i = Math.Max(checked (a - 1), 0);
+            this.timeOuts = Math.Max(checked (this.timeOuts - 1), 0);
             if (this.timeOuts == 0)
             {
                 this.t1.BackColor = Color.DarkGray;
@@ -106,9 +102,7 @@ namespace BasketBall_ScoreBug
 
         private void Button10_Click(object sender, EventArgs e)
         {
-            ref int h = ref hTimeOuts;
-            ref int a = ref h;
-            h = Math.Min(checked (a + 1), 5);
+            this.hTimeOuts = Math.Min(checked (this.hTimeOuts + 1), 5);
             if (this.hTimeOuts == 1)
             {
                 this.ht1.BackColor = Color.Blue;
@@ -137,9 +131,7 @@ namespace BasketBall_ScoreBug
 
         private void Button9_Click(object sender, EventArgs e)
         {
-            ref int i = ref hTimeOuts;
-            ref int a = ref i;
-            i = Math.Max(checked (a - 1), 0);
+            this.hTimeOuts = Math.Max(checked (this.hTimeOuts - 1), 0);
             if (this.hTimeOuts == 0)
             {
                 this.ht1.BackColor = Color.DarkGray;
@@ -183,97 +175,73 @@ namespace BasketBall_ScoreBug
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a + 1);
+            this.x = checked (this.x + 1);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a + 2);
+            this.x = checked (this.x + 2);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a + 3);
+            this.x = checked (this.x + 3);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button6_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a - 1);
+            this.x = checked (this.x - 1);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a - 2);
+            this.x = checked (this.x - 2);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            ref int b = ref x;
-            ref int a = ref b;
-            b = checked (a - 3);
+            this.x = checked (this.x - 3);
             this.aScore.Text = Conversions.ToString(this.x);
         }
 
         private void Button16_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a + 1);
+            this.z = checked (this.z + 1);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
         private void Button15_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a + 2);
+            this.z = checked (this.z + 2);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
         private void Button14_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a + 3);
+            this.z = checked (this.z + 3);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
         private void Button13_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a - 1);
+            this.z = checked (this.z - 1);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
         private void Button12_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a- 2);
+            this.z = checked (this.z - 2);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            ref int b = ref z;
-            ref int a = ref b;
-            b = checked (a - 3);
+            this.z = checked (this.z - 3);
             this.hScore.Text = Conversions.ToString(this.z);
         }
 
