@@ -16,10 +16,10 @@ namespace BasketBall_ScoreBug
             InitializeComponent();
         }
 
-        int timeOuts;
+        int aTimeOuts;
         int hTimeOuts;
-        int x;
-        int z;
+        int aPoints;
+        int hPoints;
 
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -28,28 +28,28 @@ namespace BasketBall_ScoreBug
 
         private void Button7_Click(object sender, EventArgs e)
         {
-            this.timeOuts = Math.Min(checked (this.timeOuts + 1), 5);
-            if (this.timeOuts == 1)
+            this.aTimeOuts = Math.Min(checked (this.aTimeOuts + 1), 5);
+            if (this.aTimeOuts == 1)
             {
                 this.t1.BackColor = Color.Blue;
             }
 
-            if (this.timeOuts == 2)
+            if (this.aTimeOuts == 2)
             {
                 this.t2.BackColor = Color.Blue;
             }
 
-            if (this.timeOuts == 3)
+            if (this.aTimeOuts == 3)
             {
                 this.t3.BackColor = Color.Blue;
             }
 
-            if (this.timeOuts == 4)
+            if (this.aTimeOuts == 4)
             {
                 this.t4.BackColor = Color.Blue;
             }
 
-            if (this.timeOuts == 5)
+            if (this.aTimeOuts == 5)
             {
                 this.t5.BackColor = Color.Blue;
             }
@@ -58,8 +58,8 @@ namespace BasketBall_ScoreBug
 
         private void Button8_Click(object sender, EventArgs e)
         {
-            this.timeOuts = Math.Max(checked (this.timeOuts - 1), 0);
-            if (this.timeOuts == 0)
+            this.aTimeOuts = Math.Max(checked (this.aTimeOuts - 1), 0);
+            if (this.aTimeOuts == 0)
             {
                 this.t1.BackColor = Color.DarkGray;
                 this.t2.BackColor = Color.DarkGray;
@@ -68,7 +68,7 @@ namespace BasketBall_ScoreBug
                 this.t5.BackColor = Color.DarkGray;
             }
 
-            if (this.timeOuts == 1)
+            if (this.aTimeOuts == 1)
             {
                 this.t2.BackColor = Color.DarkGray;
                 this.t3.BackColor = Color.DarkGray;
@@ -76,25 +76,25 @@ namespace BasketBall_ScoreBug
                 this.t5.BackColor = Color.DarkGray;
             }
 
-            if (this.timeOuts == 2)
+            if (this.aTimeOuts == 2)
             {
                 this.t3.BackColor = Color.DarkGray;
                 this.t4.BackColor = Color.DarkGray;
                 this.t5.BackColor = Color.DarkGray;
             }
 
-            if (this.timeOuts == 3)
+            if (this.aTimeOuts == 3)
             {
                 this.t4.BackColor = Color.DarkGray;
                 this.t5.BackColor = Color.DarkGray;
             }
 
-            if (this.timeOuts == 4)
+            if (this.aTimeOuts == 4)
             {
                 this.t5.BackColor = Color.DarkGray;
             }
 
-            if (this.timeOuts == 5)
+            if (this.aTimeOuts == 5)
             {
                 this.t5.BackColor = Color.Blue;
             }
@@ -175,74 +175,74 @@ namespace BasketBall_ScoreBug
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x + 1);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints + 1);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x + 2);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints + 2);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x + 3);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints + 3);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button6_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x - 1);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints - 1);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x - 2);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints - 2);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button4_Click(object sender, EventArgs e)
         {
-            this.x = checked (this.x - 3);
-            this.aScore.Text = Conversions.ToString(this.x);
+            this.aPoints = checked (this.aPoints - 3);
+            this.aScore.Text = Conversions.ToString(this.aPoints);
         }
 
         private void Button16_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z + 1);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints + 1);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button15_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z + 2);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints + 2);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button14_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z + 3);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints + 3);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button13_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z - 1);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints - 1);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button12_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z - 2);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints - 2);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            this.z = checked (this.z - 3);
-            this.hScore.Text = Conversions.ToString(this.z);
+            this.hPoints = checked (this.hPoints - 3);
+            this.hScore.Text = Conversions.ToString(this.hPoints);
         }
 
         private void Button17_Click(object sender, EventArgs e)
