@@ -93,11 +93,6 @@ namespace BasketBall_ScoreBug
             {
                 this.t5.BackColor = Color.DarkGray;
             }
-
-            if (this.aTimeOuts == 5)
-            {
-                this.t5.BackColor = Color.Blue;
-            }
         }
 
         private void Button10_Click(object sender, EventArgs e)
@@ -165,11 +160,6 @@ namespace BasketBall_ScoreBug
             if (this.hTimeOuts == 4)
             {
                 this.ht5.BackColor = Color.DarkGray;
-            }
-
-            if (this.hTimeOuts == 5)
-            {
-                this.ht5.BackColor = Color.Blue;
             }
         }
 
